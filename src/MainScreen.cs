@@ -17,10 +17,10 @@ namespace APDTestSoftware
     {
         public static APDTestResults TestResults;
 
-        public static String ProgramDataFolderpath = @"C:\ProgramData\APDTesting\";
+        public static String ProgramDataFolderpath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "APDTesting") + Path.DirectorySeparatorChar;
         public static String DataFolderPath = "";
-        public static string DesktopPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\";
-        public static string LicenseFilePath = @"C:\ProgramData\APDTesting\LicenseInfo.apd";
+        public static string DesktopPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + Path.DirectorySeparatorChar;
+        public static string LicenseFilePath = ProgramDataFolderpath + "LicenseInfo.apd";
         public string[] ListOfTests = { "Questionnaires and Forms", "Speech in Quiet/Noise (W-22) Test", "Staggered Spondaic Words (SSW) Test",
             "Phonemic Synthesis Test", "Phonemic Synthesis Picture Test", "Phonemic Error Analysis (PEA)" };
 
@@ -89,7 +89,7 @@ namespace APDTestSoftware
 
             // Create datafoldpath.txt to store the current data folder path
             String datafolderpathfile = ProgramDataFolderpath + "datafolderpath.txt";
-            String defaultdesktoppath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + @"\";
+            String defaultdesktoppath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + Path.DirectorySeparatorChar;
 
             if (!File.Exists(datafolderpathfile))
             {
@@ -230,7 +230,7 @@ namespace APDTestSoftware
 
                     // Set the new Data Folder Path
                     String fullfilename = openFileDialog.FileName;
-                    String datafolderpath = System.IO.Path.GetDirectoryName(fullfilename) + @"\";
+                    String datafolderpath = System.IO.Path.GetDirectoryName(fullfilename) + Path.DirectorySeparatorChar;
                     DataFolderPath = datafolderpath;
                     File.WriteAllText(ProgramDataFolderpath + @"datafolderpath.txt", datafolderpath);
                     tbDataFolder.Text = datafolderpath;
@@ -289,7 +289,7 @@ namespace APDTestSoftware
 
             if (fbd.ShowDialog() == DialogResult.OK)
             {
-                DataFolderPath = fbd.SelectedPath + @"\";
+                DataFolderPath = fbd.SelectedPath + Path.DirectorySeparatorChar;
                 tbDataFolder.Text = DataFolderPath;
                 File.WriteAllText(ProgramDataFolderpath + @"datafolderpath.txt", DataFolderPath);
             }
@@ -370,7 +370,7 @@ namespace APDTestSoftware
 
         private bool FileNameFormatCheck(String fullFileName)
         {
-            String datafolderpath = Path.GetDirectoryName(fullFileName) + @"\";
+            String datafolderpath = Path.GetDirectoryName(fullFileName) + Path.DirectorySeparatorChar;
             String[] terms = fullFileName.Replace(datafolderpath, "").Replace(".json", "").Split('_');
             if (terms.Length != 5)
             {

@@ -1,0 +1,61 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using APDTestSoftware;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace APDTestSoftware.Tests
+{
+    /// <summary>
+    /// Starts behind the licence check: Main's form is created without its Load, the folders point
+    /// at a fresh temporary folder, and the record is made by Main's own Data_object_initialization.
+    /// </summary>
+    public static class TestRecord
+    {
+        public static Main NewRecord(int ageInYears = 10)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "apdtest-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(folder);
+            Main.ProgramDataFolderpath = folder;
+            Main.DataFolderPath = folder;
+            Main.FileName = "Jane_x_Doe_20260101_0900";
+            Main.isLoadExistingFile = false;
+            Main.PrintReportOptions = new[] { 1, 1, 1, 1, 1, 1 };
+            var main = new Main();
+            Call(main, "Data_object_initialization");
+            Main.TestResults.CurrentPatient.PatientAge = new[] { ageInYears, 0, 0 };
+            return main;
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            var info = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            try
+            {
+                return info.Invoke(target, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public static T Control<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>
+        /// Creates a screen and runs its Load handler, as Show() does, without showing it.
+        /// </summary>
+        public static T Open<T>(string loadHandler) where T : Form, new()
+        {
+            var form = new T();
+            Call(form, loadHandler, null, EventArgs.Empty);
+            return form;
+        }
+    }
+}
