@@ -666,7 +666,7 @@ namespace APDTestSoftware
                 "1. & Flustered or confused & " + Bslash("multicolumn{2}{l|}{\\textit{Noise}}") +
                 Bslash(Bslash(" \n")) +
                 "2. & Mixes up sounds & 1. & Confused in noise" + Bslash(Bslash(" \n")) +
-                "3. & Says \"huh`` or \"what`` a lot & 2. & Easily distracted" + Bslash(Bslash(" \n")) +
+                "3. & Says ``huh'' or ``what'' a lot & 2. & Easily distracted" + Bslash(Bslash(" \n")) +
                 "4. & Trouble understanding TV & 3. & Needs quiet to study" + Bslash(Bslash(" \n")) +
                 Bslash("cline{1-2} \n") +
                 Bslash("multicolumn{2}{|l|}{\\textbf{Localization}}") + " & 4. & Sensitive to loud sounds" +
@@ -1840,7 +1840,7 @@ namespace APDTestSoftware
         }
 
         /// <summary>
-        /// Questionnaire indices form fixed category blocks from 0 to 61. In each block the first
+        /// Questionnaire indices form fixed category blocks from 0 to 62. In each block the first
         /// index is the category heading and the rest are questions.
         /// </summary>
         private string Generate_BMQ_Questionnaire_Response_Report()
@@ -1872,7 +1872,7 @@ namespace APDTestSoftware
                 BMQ_Questionnaire_Category_Table(34, 40) + lineSpace + Bslash("vspace{2pt}") + lineSpace +
                 BMQ_Questionnaire_Category_Table(41, 44) + lineSpace + Bslash("vspace{2pt}") + lineSpace +
                 BMQ_Questionnaire_Category_Table(45, 52) + lineSpace + Bslash("vspace{2pt}") + lineSpace +
-                BMQ_Questionnaire_Category_Table(53, 61) + lineSpace;
+                BMQ_Questionnaire_Category_Table(53, 62) + lineSpace;
             BMQTableReport = BMQTableReport + Bslash("vspace{20pt}") + lineSpace;
 
             // Summary table
@@ -2289,7 +2289,7 @@ namespace APDTestSoftware
             return Bslash("hline \n") + p.ErrorIndex.ToString() + 
             " & " + p.TestType + " (" + 
             Get_word_index_for_PEA_table(p.TestType, p.WordSetNumber).ToString() + ") & " + 
-            Bslash("textcolor{red}{") + p.RecordedWord + "}" + 
+            Bslash("textcolor{red}{") + WordCorrectedForLatex(p.RecordedWord) + "}" + 
             " & " + Bslash("textcolor{cadmiumgreen}{") + p.TestWord + "}" +
             " & " + p.ErrorType + " & {" + Bslash("SerifFont ") +
             p.PhonemeX.ToString() + "} & {" + Bslash("SerifFont ") +
@@ -2833,7 +2833,7 @@ namespace APDTestSoftware
             string[] SSWQualifierSigCalc = NormBuilder.SSW_qualifier_significance_calculations();
             string[] SSWNormStringQualifier = new string[14];
 
-            string[] QualifierInformationStrings = { "DEC", "DEC", "INT", "DEC", "DEC", "TFM",
+            string[] QualifierInformationStrings = { "DEC", "DEC", "INT", "DEC", "TFM", "DEC",
                     "TFM", "TFM", "VAR", "TFM", "TFM", "MEM", "ORG", "INT"};
 
             // Each preformatted qualifier row splits on '&' and keeps fields 2 to 4 (count, norm,
@@ -3010,10 +3010,10 @@ namespace APDTestSoftware
         /// </summary>
         public string[] Phonemes_List = {"-", "\\textturnv (\\textturnv)", "a\\textlengthmark (a:)", "\\ae (@)", "\\textschwa (..)",  "e (e)", "\\textrevepsilon\\textlengthmark$^{r}$ (e:(r))",
                                         "\\textsci (i)", "i\\textlengthmark (i:)", "\\textturnscripta (o)", "\\textopeno \\textlengthmark (o:)", "\\textupsilon (u)", "u \\textlengthmark (u:)",
-                                        "a\\textsci (ai)","a\\textupsilon (au)", "o\\textupsilon /\\textschwa\\textupsilon (Ou)", "e\\textschwa$^{r}$ (e..r)", "e\\textschwa (ei)",
-                                        "\\textsci\\textschwa $^{r}$ (i..(r))", "o\\textschwa (oi)", "\\textupsilon\\textschwa$^{r}$ (u..(r))", "b (b)", "d (d)", "f (f)", "g (g)", "h (h)",
-                                        "j (j)", "k (k)", "l (l)", "m (m)", "n (n)", "\\ng (N)", "p (p)", "r (r)", "s (s)", "\\textesh (S)", "T (t)", "t\\textesh (tS)", "\\texttheta (th)", "\\dh (TH)", "v (v)",
-                                        "w (w)", "z (z)", "\\textctyogh (Z)", "\\textdyoghlig (dZ)"};
+                                        "a\\textsci (ai)","a\\textupsilon (au)", "o\\textupsilon /\\textschwa\\textupsilon (Ou)", "e\\textschwa$^{r}$ (e..r)", "e\\textsci (ei)",
+                                        "\\textsci\\textschwa $^{r}$ (i..(r))", "o\\textsci (oi)", "\\textupsilon\\textschwa$^{r}$ (u..(r))", "b (b)", "d (d)", "f (f)", "g (g)", "h (h)",
+                                        "j (j)", "k (k)", "l (l)", "m (m)", "n (n)", "\\ng (N)", "p (p)", "r (r)", "s (s)", "\\textesh (S)", "t (t)", "t\\textesh (tS)", "\\texttheta (th)", "\\dh (TH)", "v (v)",
+                                        "w (w)", "z (z)", "\\textyogh (Z)", "\\textdyoghlig (dZ)"};
     }
 
 

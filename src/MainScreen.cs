@@ -586,8 +586,8 @@ namespace APDTestSoftware
         // To update patient age oncce the patient date-of-birth and/or test date are changed
         private void Date_Change_Calculate_Age(object sender, EventArgs e)
         {
-            DateTime testdate = dtpTestDate.Value;
-            DateTime birthdate = dtpDateOfBirth.Value;
+            DateTime testdate = dtpTestDate.Value.Date;
+            DateTime birthdate = dtpDateOfBirth.Value.Date;
             int[] calculatedage = new int[3];
             int maxdatediff = Convert.ToInt32((testdate - birthdate).TotalDays);
 

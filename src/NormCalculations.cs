@@ -304,7 +304,7 @@ namespace APDTestSoftware
 			
 			for(int i=0; i<SSWResults.Count;i++)
 			{
-				for (int j=0; j < 3; j+=1){if (SSWResults[i].DelayLevel[j] != 0)
+				for (int j=0; j < 4; j+=1){if (SSWResults[i].DelayLevel[j] != 0)
 				{data1[(SSWResults[i].DelayLevel[j])-1]+=1;}}//delay flag check.
 				data1[3] += SSWResults[i].CardinalResponses.Where(x => x == 0).Count(); //Perseveration Count;
 				data1[4] += SSWResults[i].CardinalResponses.Where(x => x == 1).Count(); //Quick response count

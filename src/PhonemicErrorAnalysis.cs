@@ -247,38 +247,16 @@ namespace APDTestSoftware
 
         /// <summary>
         /// Brings PEAResults in line with the current test answers. Words still wrong keep their
-        /// existing tags. When no test has a wrong word, the list is returned untouched.
+        /// existing tags.
         /// </summary>
         public void Update_phonemic_errors_data()
         {
-            //counting no. of words answered incorrectly in SSW tests
-            int ssw_incorrect_count = Main.TestResults.SSWResults.Count(result => result.Correctness[0] == 1) +
-                Main.TestResults.SSWResults.Count(result => result.Correctness[1] == 1) +
-                Main.TestResults.SSWResults.Count(result => result.Correctness[2] == 1) +
-                Main.TestResults.SSWResults.Count(result => result.Correctness[3] == 1);
-
-            //counting no. of words answered incorrectly in SpQuiet test
-            int spq_incorrect_count = Main.TestResults.SpQuietResults.Count(result => result.Correctness == false);
-
-            //counting no. of words answered incorrectly in SpNoise test
-            int spn_incorrect_count = Main.TestResults.SpNoiseResults.Count(result => result.Correctness == false);
-
-            //counting no. of words answered incorrectly in Ps35 part 2 test
-            int ps35_part2_incorrect_count = Main.TestResults.PS35Results.Count(result => result.Correctness == false);
-
-            //check total errors within the tests: SSW + SpQ + SpN + PS35
-            int word_files_err_total = ssw_incorrect_count + spq_incorrect_count + spn_incorrect_count + ps35_part2_incorrect_count;
-            //if there is no error, return
-            if (word_files_err_total == 0) return;
-
-            // remove corrected SpQ words from list
-            if (spq_incorrect_count != 0) Update_Speech_in_Quiet_error_words_list();
-            // remove corrected SpN words from list
-            if (spn_incorrect_count != 0) Update_Speech_in_Noise_error_words_list();
-            // check and remove corrected SSW words from list
-            if (ssw_incorrect_count != 0) Update_SSW_error_words_list();
-            // check and remove corrected PS35 Part2 words from list
-            if (ps35_part2_incorrect_count != 0) Update_PS35_error_words_list();
+            // Every list is updated, whatever its wrong count, so words re-marked correct since
+            // are removed as well.
+            Update_Speech_in_Quiet_error_words_list();
+            Update_Speech_in_Noise_error_words_list();
+            Update_SSW_error_words_list();
+            Update_PS35_error_words_list();
         }
 
         /// <summary>

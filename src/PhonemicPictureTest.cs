@@ -19,7 +19,10 @@ namespace APDTestSoftware
 
         private void Btn_SaveData_Click(object sender, EventArgs e)
         {
-
+            SavePrintClass SPC = new SavePrintClass();
+            SPC.Save_patient_data_to_JSON_file();
+            SaveSuccessfulMessageForm SSM = new SaveSuccessfulMessageForm();
+            SSM.Show();
         }
 
         private void Btn_ReturnMainMenu_Click(object sender, EventArgs e)

@@ -140,8 +140,7 @@ namespace APDTestSoftware
 
         private void TBSoundLevel_TextChanged(object sender, EventArgs e)
         {
-            Main.TestResults.PS35SoundLevels[0] = tbSoundLevel1.Text;
-            Main.TestResults.PS35SoundLevels[1] = tbSoundLevel2.Text;
+            Main.TestResults.PS35SoundLevels[sender == tbSoundLevel1 ? 0 : 1] = ((TextBox)sender).Text;
         }
 
         /// <summary>

@@ -380,6 +380,7 @@ namespace APDTestSoftware
             // Yes is stored as 1 and No as 0, so a category sum is a count of Yes answers.
             if ((bool)chkBoxResponseYes.Value == true) { Main.TestResults.BMQ_Results.Response[e.RowIndex] = 1; }        //Response corresponding to 'Yes' column
             if ((bool)chkBoxResponseNo.Value == true) { Main.TestResults.BMQ_Results.Response[e.RowIndex] = 0; }        //Response corresponding to 'No' column
+            if ((bool)chkBoxResponseYes.Value == false && (bool)chkBoxResponseNo.Value == false) { Main.TestResults.BMQ_Results.Response[e.RowIndex] = 0; }
 
             // Both boxes are briefly ticked after the second click. The box that was not just
             // clicked is cleared, and that write raises CellValueChanged again for this row, which

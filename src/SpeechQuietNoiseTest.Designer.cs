@@ -612,7 +612,7 @@ namespace APDTestSoftware
             this.BtnRightEar.Text = "Right";
             this.BtnRightEar.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.BtnRightEar.UseVisualStyleBackColor = false;
-            this.BtnRightEar.CheckedChanged += new System.EventHandler(this.BtnRightEar_Click);
+            this.BtnRightEar.Click += new System.EventHandler(this.BtnRightEar_Click);
             // 
             // BtnLeftEar
             // 
@@ -628,7 +628,7 @@ namespace APDTestSoftware
             this.BtnLeftEar.Text = "Left";
             this.BtnLeftEar.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.BtnLeftEar.UseVisualStyleBackColor = false;
-            this.BtnLeftEar.CheckedChanged += new System.EventHandler(this.BtnLeftEar_Click);
+            this.BtnLeftEar.Click += new System.EventHandler(this.BtnLeftEar_Click);
             // 
             // label3
             // 

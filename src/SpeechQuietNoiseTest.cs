@@ -310,6 +310,7 @@ namespace APDTestSoftware
                 tbRecordedWord.SelectionStart = tbRecordedWord.Text.Length;
                 tbRecordedWord.SelectionLength = 0;
             }
+            Calculate_and_display_statistics();
             Set_datagrid_display();
         }
 
@@ -491,9 +492,9 @@ namespace APDTestSoftware
             if (Main.TestResults.W22_wordlist_set_index != prevWordListIndex)
             {
                 // Returning to the first word makes the display reload and pick up the new word
-                // lists.
-                wordIndex = 0;
-                cbWordSelection.SelectedIndex = wordIndex;
+                // lists. At index 0 no SelectedIndexChanged fires, so the reload is called directly.
+                if (wordIndex == 0) Load_word_results_for_selected_index();
+                else cbWordSelection.SelectedIndex = 0;
             }
         }
         #endregion

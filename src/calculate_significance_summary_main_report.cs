@@ -190,9 +190,9 @@ namespace APDTestSoftware
             var ageInYears = Main.TestResults.CurrentPatient.PatientAge[0];
 
             // Enumerable.Range(start, count) covers start to start + count - 1, so this is ages 3
-            // to 71. Later matches overwrite earlier ones, so no two ranges for one category may
+            // to 98. Later matches overwrite earlier ones, so no two ranges for one category may
             // overlap.
-            if ((string.Equals(testCategory, "Right-Quiet") || string.Equals(testCategory, "Left-Quiet")) && Enumerable.Range(3, 69).Contains(ageInYears))
+            if ((string.Equals(testCategory, "Right-Quiet") || string.Equals(testCategory, "Left-Quiet")) && Enumerable.Range(3, 96).Contains(ageInYears))
             {
                 intervalValues = new[] { 3.7, 98, 94.3, 90.6, 86.9 };
             }
