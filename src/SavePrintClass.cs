@@ -178,7 +178,7 @@ namespace APDTestSoftware
             
             //If the MiKTeX Registry Key is found, set the install path 
             if (!string.IsNullOrEmpty(MiKTeXKey))
-                Main.MiKTeXInstallFolderPath = (MiKTeXKey.Substring(0, MiKTeXKey.Length - 7)).Replace("/", "\\") + "\\";
+                Main.MiKTeXInstallFolderPath = (MiKTeXKey.Substring(0, MiKTeXKey.Length - 7)).Replace('/', Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
 
             //Check if Miktex installation directory exists.
             if (!Directory.Exists(Main.MiKTeXInstallFolderPath) || !File.Exists(Main.MiKTeXInstallFolderPath + "pdflatex.exe"))
@@ -190,15 +190,15 @@ namespace APDTestSoftware
             var packagesList = "";
             // Package files are looked for in the install tree and in the per-user AppData tree. A
             // package is reported missing only when it is in neither.
-            var texFilepath = Main.MiKTeXInstallFolderPath.Replace(@"miktex\bin\x64", @"tex\latex");            
-            var appdataPath = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\MiKTeX\2.9\tex\latex\";
+            var texFilepath = Main.MiKTeXInstallFolderPath.Replace(Path.Combine("miktex", "bin", "x64"), Path.Combine("tex", "latex"));            
+            var appdataPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "MiKTeX", "2.9", "tex", "latex") + Path.DirectorySeparatorChar;
             //Required Files:
-            var geometryFile = @"geometry\geometry.sty";
-            var setSpaceFile = @"setspace\setspace.sty";
-            var multirowFile = @"multirow\multirow.sty";
-            var fancyHdrFile = @"fancyhdr\fancyhdr.sty";
-            var ulemFile = @"ulem\ulem.sty";
-            var tipaFile = @"tipa\tipa.sty";
+            var geometryFile = Path.Combine("geometry", "geometry.sty");
+            var setSpaceFile = Path.Combine("setspace", "setspace.sty");
+            var multirowFile = Path.Combine("multirow", "multirow.sty");
+            var fancyHdrFile = Path.Combine("fancyhdr", "fancyhdr.sty");
+            var ulemFile = Path.Combine("ulem", "ulem.sty");
+            var tipaFile = Path.Combine("tipa", "tipa.sty");
             if (!File.Exists(texFilepath + geometryFile) && !File.Exists(appdataPath + geometryFile))
                 packagesList += "\u2022 Geometry \n";
             if (!File.Exists(texFilepath + setSpaceFile) && !File.Exists(appdataPath + setSpaceFile))
