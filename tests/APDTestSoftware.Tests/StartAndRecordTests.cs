@@ -47,6 +47,15 @@ namespace APDTestSoftware.Tests
         }
 
         [Fact]
+        public void Age_ignores_the_time_of_day_of_the_test_date()
+        {
+            var main = TestRecord.NewRecord();
+            TestRecord.Control<DateTimePicker>(main, "dtpDateOfBirth").Value = new DateTime(2015, 3, 10);
+            TestRecord.Control<DateTimePicker>(main, "dtpTestDate").Value = new DateTime(2023, 3, 9, 15, 0, 0);
+            Assert.Equal(new[] { 7, 11, 30 }, Main.TestResults.CurrentPatient.PatientAge);
+        }
+
+        [Fact]
         public void File_name_check_refuses_names_off_the_pattern()
         {
             var main = TestRecord.NewRecord();

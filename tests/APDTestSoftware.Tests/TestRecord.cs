@@ -18,13 +18,14 @@ namespace APDTestSoftware.Tests
         public static Main NewRecord(int ageInYears = 10)
         {
             string folder = Path.Combine(Path.GetTempPath(), "apdtest-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(folder);
             Main.ProgramDataFolderpath = folder;
-            Main.DataFolderPath = folder;
+            Main.DataFolderPath = Path.Combine(folder, "data") + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(Main.DataFolderPath);
             Main.FileName = "Jane_x_Doe_20260101_0900";
             Main.isLoadExistingFile = false;
             Main.PrintReportOptions = new[] { 1, 1, 1, 1, 1, 1 };
             var main = new Main();
+            Call(main, "Program_folder_and_file_settings");
             Call(main, "Data_object_initialization");
             Main.TestResults.CurrentPatient.PatientAge = new[] { ageInYears, 0, 0 };
             return main;
