@@ -16,10 +16,7 @@ namespace System.Management
     {
         public ManagementScope(string path, ConnectionOptions options)
         {
-            Path = path;
         }
-
-        public string Path { get; }
 
         public void Connect()
         {
