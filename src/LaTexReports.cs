@@ -1968,7 +1968,7 @@ namespace APDTestSoftware
                 string answerStrings = tempResult.Question[i] + " & "
                     + CheckColumnStrings(tempResult.Response[i], "BMQ")[0] + " & " +
                     CheckColumnStrings(tempResult.Response[i], "BMQ")[1]
-                    + " & " + tempResult.Comment[i] + Bslash(Bslash(" \n")) + Bslash("hline \n");
+                    + " & " + WordCorrectedForLatex(tempResult.Comment[i]) + Bslash(Bslash(" \n")) + Bslash("hline \n");
 
                 CategoryTable = CategoryTable + answerStrings;
             }

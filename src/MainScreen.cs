@@ -175,6 +175,7 @@ namespace APDTestSoftware
             if (!(isProgramLoad))
             {
                 // Save the current file before loading a new file
+                Save_current_patient_data_into_object();
                 var passer = new SavePrintClass();
                 passer.Save_patient_data_to_JSON_file();
             }
@@ -226,6 +227,11 @@ namespace APDTestSoftware
                         MessageBox.Show("Invalid patient data file, please select a valid JSON file", "Data File Format Error");
                         return;
                     }
+                    catch (JsonException)
+                    {
+                        MessageBox.Show("Invalid patient data file, please select a valid JSON file", "Data File Format Error");
+                        return;
+                    }
 
 
                     // Set the new Data Folder Path
@@ -241,6 +247,7 @@ namespace APDTestSoftware
                     FileName = filename;
                     Set_loaded_patient_data();
                     isLoadExistingFile = true;
+                    isProgramLoad = false;
                 }
             }
 
@@ -605,10 +612,11 @@ namespace APDTestSoftware
             }
 
 
-            int birthdatediff = Convert.ToInt32((birthdate - Convert.ToDateTime("1/1/" + birthdate.Year.ToString())).TotalDays);
-            int testdatediff = Convert.ToInt32((testdate - Convert.ToDateTime("1/1/" + testdate.Year.ToString())).TotalDays);
+            // Month and day, not the day of the year, so a leap day does not shift later dates
+            int birthdatediff = birthdate.Month * 100 + birthdate.Day;
+            int testdatediff = testdate.Month * 100 + testdate.Day;
 
-            // case when testdate and birthdate fall on the same day of the year
+            // case when testdate and birthdate fall on the same month and day
 
             if (birthdatediff == testdatediff)
             {

@@ -327,7 +327,7 @@ namespace APDTestSoftware
 				// skipped.
 				if (l < 2) //Norm extraction for the Delay Signs
 					{NormCompare[l]=(int)dt.Rows[patient_age][l+1];}
-				if (l > 2 && l < 10) //Norms extraction for the Clicker Responses.
+				if (l > 2 && l < 12) //Norms extraction for the Clicker Responses.
 					{NormCompare[l] = (int)dt.Rows[patient_age][l+1];}
 				if (l == 2) {data[l] += (data1[l]).ToString() +  " & & ";} //integrated delay has no norm, so it is just the count.
 				else {data[l] += (data1[l]).ToString() + " & " + NormCompare[l].ToString() + " & " + Get_significance_string(data1[l], NormCompare[l]);}

@@ -581,9 +581,9 @@ namespace APDTestSoftware
             {
                 dgPEAresults.Rows.Add();
                 dgPEAresults.Rows[i - 1].Cells["colSerialNumber"].Value = i.ToString();
-                // Keeps the first two space-separated tokens, so "b (b) Eg: bad, lab" shows as "b
-                // (b)".
-                dgPEAresults.Rows[i - 1].Cells["colPhoneme"].Value = (Phonemes_List[i].Split(' ')[0]) + " " + (Phonemes_List[i].Split(' ')[1]);
+                // Keeps the phoneme and its notation up to the last ")", so "b (b) Eg: bad, lab"
+                // shows as "b (b)" and "oʊ / əʊ (Ou) Eg: go, home" as "oʊ / əʊ (Ou)".
+                dgPEAresults.Rows[i - 1].Cells["colPhoneme"].Value = Phonemes_List[i].Substring(0, Phonemes_List[i].LastIndexOf(')') + 1);
                 // On load this shows whatever counts PhonemicErrorsCount already holds, which
                 // needs at least 44 entries, since totals are not recalculated until the first
                 // navigation or save.

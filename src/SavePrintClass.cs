@@ -47,6 +47,9 @@ namespace APDTestSoftware
             // The logo is copied beside the .tex files, into the folder pdflatex is run from,
             // overwriting any copy already there.
             File.Copy(Main.ProgramDataFolderpath + "cliniclogo.jpg", Main.DataFolderPath + "cliniclogo.jpg", true);
+            // A PDF whose write time has not changed after the runs was not produced by them.
+            var lastReportWrite = File.GetLastWriteTimeUtc(pdfOutputFile);
+            var lastSummaryWrite = File.GetLastWriteTimeUtc(pdfOutputFile2);
            
             try
             {
@@ -85,8 +88,8 @@ namespace APDTestSoftware
                         UseShellExecute = false,
                     }
                 };
-                // The summary is a separate pdflatex run. Success is reported without checking
-                // that either PDF was produced.
+                // The summary is a separate pdflatex run. Success is reported only when both PDFs
+                // were written.
                 cmdDocConvert2.Start();
                 cmdDocConvert2.StandardInput.WriteLine("cd /d \"" + Main.DataFolderPath + "\"");
                 cmdDocConvert2.StandardInput.WriteLine("pdflatex \"" + testFilename + "_ResultsSummary\"");
@@ -96,7 +99,10 @@ namespace APDTestSoftware
                 cmdDocConvert2.Close();
                 cmdDocConvert2.Dispose();
 
-                MessageBox.Show("PDF Output report successfully generated!\n" + Main.DataFolderPath + testFilename + ".pdf");
+                if (File.GetLastWriteTimeUtc(pdfOutputFile) == lastReportWrite || File.GetLastWriteTimeUtc(pdfOutputFile2) == lastSummaryWrite)
+                    MessageBox.Show("Unable to generate PDF output report. Please check program or MiKTeX settings and retry.");
+                else
+                    MessageBox.Show("PDF Output report successfully generated!\n" + Main.DataFolderPath + testFilename + ".pdf");
             }
             catch (IOException)
             {
@@ -147,17 +153,18 @@ namespace APDTestSoftware
             var localKey = Registry.LocalMachine.OpenSubKey(key);
             // Every uninstall entry is scanned. When several entries match, the last one seen
             // wins.
-            foreach (var subkeyName in Registry.LocalMachine.OpenSubKey(key).GetSubKeyNames())
+            foreach (var subkeyName in localKey.GetSubKeyNames())
             {
                 using (var subkey = localKey.OpenSubKey(subkeyName))
                 {
                     var displayName = (string) subkey.GetValue("DisplayName");
                     if (displayName == null)
                         continue;
-                    if (displayName.IndexOf("MiKTeX", StringComparison.OrdinalIgnoreCase) >= 0)
+                    if (displayName.IndexOf("MiKTeX", StringComparison.OrdinalIgnoreCase) >= 0 && subkey.GetValue("DisplayIcon") != null)
                         MiKTeXKey = ((string) subkey.GetValue("DisplayIcon")).Split('-')[0];
                 }
             }
+            localKey.Close();
             
             // SEARCH IN: LocalMachine_64
             RegistryKey regKey64 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
@@ -171,10 +178,12 @@ namespace APDTestSoftware
                     var displayName = (string) subkey.GetValue("DisplayName");
                     if (displayName == null)
                         continue;
-                    if (displayName.IndexOf("MiKTeX", StringComparison.OrdinalIgnoreCase) >= 0)
+                    if (displayName.IndexOf("MiKTeX", StringComparison.OrdinalIgnoreCase) >= 0 && subkey.GetValue("DisplayIcon") != null)
                         MiKTeXKey = ((string) subkey.GetValue("DisplayIcon")).Split('-')[0];
                 }
             }
+            localKey.Close();
+            regKey64.Close();
             
             //If the MiKTeX Registry Key is found, set the install path 
             if (!string.IsNullOrEmpty(MiKTeXKey))

@@ -257,8 +257,7 @@ namespace APDTestSoftware
 
 			// Reversal Results
 			if (Main.TestResults.SSWResults[wordIndex].Reversal) {
-				// Setting Checked in code raises no MouseClick. The reversal handler therefore
-				// does not run, and the stored flag is left as it is.
+				// Setting Checked in code runs the reversal handler, which stores the same flag.
 				cbReversal.Checked = true;
 
 				// If reversal, allow entering the order of the responded words.
@@ -685,12 +684,11 @@ namespace APDTestSoftware
         /// <summary>
         /// Checkbox for the reversal or non-reversal of the SSW Test Set.
         /// </summary>
-        private void CBReversal_MouseClickChangeCheckState(object sender, MouseEventArgs e)
+        private void CBReversal_MouseClickChangeCheckState(object sender, EventArgs e)
 		{
 			// Unlock convenience to change data only if transcribing responses.
 			if (cbReversal.Checked) {
-				// Runs on MouseClick, after the click has already toggled Checked. Changing the
-				// box with the keyboard raises no MouseClick and stores nothing.
+				// Runs on CheckedChanged, so a change by mouse or keyboard is stored.
 				Main.TestResults.SSWResults[wordIndex].Reversal = true;
 				tbWordOrder.ReadOnly = false;
 			} else {
@@ -776,7 +774,7 @@ namespace APDTestSoftware
         /// Cardinal Response 
         /// selection change. Reading and modifying of selected items.
         /// </summary>
-        private void CBListCardinalResponses_ItemMouseClick(object sender, MouseEventArgs e)
+        private void CBListCardinalResponses_ItemMouseClick(object sender, EventArgs e)
 		{
 			int index = cbListCardinalResponses.SelectedIndex;
 
@@ -786,13 +784,11 @@ namespace APDTestSoftware
 			}
 
 			// Add or Remove the index from the list of Cardinal Responses.
-			if (Main.TestResults.SSWResults[wordIndex].CardinalResponses.Count == 0) {
-				Main.TestResults.SSWResults[wordIndex].CardinalResponses.Add(index);
-			} else if (Main.TestResults.SSWResults[wordIndex].CardinalResponses.Contains(index)) {
-				// An index already stored is removed and any other is added, so the list mirrors
-				// the CheckOnClick state.
+			if (!cbListCardinalResponses.GetItemChecked(index)) {
+				// The list mirrors the check state of the selected item, so a click beside the
+				// items or a key that checks nothing leaves it as it is.
 				Main.TestResults.SSWResults[wordIndex].CardinalResponses.Remove(index);
-			} else {
+			} else if (!Main.TestResults.SSWResults[wordIndex].CardinalResponses.Contains(index)) {
 				Main.TestResults.SSWResults[wordIndex].CardinalResponses.Add(index);
 			}
         }
@@ -801,7 +797,7 @@ namespace APDTestSoftware
         /// Cardinal Reinstructions 
         /// selection change. Reading and modifying of selected items.
         /// </summary>
-        private void CBListReinstructions_ItemMouseClick(object sender, MouseEventArgs e)
+        private void CBListReinstructions_ItemMouseClick(object sender, EventArgs e)
 		{
 			int index = cbListReinstructions.SelectedIndex;
 
@@ -811,12 +807,10 @@ namespace APDTestSoftware
 			}
 
 			// Add or Remove the index from the list of Reinstructions
-			if (Main.TestResults.SSWResults[wordIndex].Reinstructions.Count == 0) {
-				Main.TestResults.SSWResults[wordIndex].Reinstructions.Add(index);
-			} else if (Main.TestResults.SSWResults[wordIndex].Reinstructions.Contains(index)) {
-				// Same toggle as the qualitative error list.
+			if (!cbListReinstructions.GetItemChecked(index)) {
+				// Same mirror as the qualitative error list.
 				Main.TestResults.SSWResults[wordIndex].Reinstructions.Remove(index);
-			} else {
+			} else if (!Main.TestResults.SSWResults[wordIndex].Reinstructions.Contains(index)) {
 				Main.TestResults.SSWResults[wordIndex].Reinstructions.Add(index);
 			}
         }
@@ -1382,7 +1376,7 @@ namespace APDTestSoftware
 			this.cbReversal.TabIndex = 20;
 			this.cbReversal.Text = "Reversal";
 			this.cbReversal.UseVisualStyleBackColor = true;
-			this.cbReversal.MouseClick += new System.Windows.Forms.MouseEventHandler(this.CBReversal_MouseClickChangeCheckState);
+			this.cbReversal.CheckedChanged += new System.EventHandler(this.CBReversal_MouseClickChangeCheckState);
 			// 
 			// btnLoadPreviousSet
 			// 
@@ -1423,6 +1417,7 @@ namespace APDTestSoftware
 			this.cbListCardinalResponses.Size = new System.Drawing.Size(268, 202);
 			this.cbListCardinalResponses.TabIndex = 8;
 			this.cbListCardinalResponses.MouseClick += new System.Windows.Forms.MouseEventHandler(this.CBListCardinalResponses_ItemMouseClick);
+			this.cbListCardinalResponses.KeyUp += new System.Windows.Forms.KeyEventHandler(this.CBListCardinalResponses_ItemMouseClick);
 			// 
 			// tableLayoutPanel2
 			// 
@@ -2093,6 +2088,7 @@ namespace APDTestSoftware
 			this.cbListReinstructions.Size = new System.Drawing.Size(268, 70);
 			this.cbListReinstructions.TabIndex = 29;
 			this.cbListReinstructions.MouseClick += new System.Windows.Forms.MouseEventHandler(this.CBListReinstructions_ItemMouseClick);
+			this.cbListReinstructions.KeyUp += new System.Windows.Forms.KeyEventHandler(this.CBListReinstructions_ItemMouseClick);
 			// 
 			// label4
 			// 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using APDTestSoftware.Properties;
 
@@ -325,8 +326,7 @@ namespace APDTestSoftware
 
         /// <summary>
         /// Columns 0 and 1 of each CSV are skipped, and exactly five numeric columns (2 to 6) are
-        /// loaded as doubles. double.Parse uses the current culture, so a comma decimal separator
-        /// in the OS settings changes the result.
+        /// loaded as doubles. The files use a dot as the decimal separator whatever the OS settings.
         /// </summary>
         private DataTable Read_CSV_intervals_file_into_datatable(string csvfileString)
         {
@@ -347,7 +347,7 @@ namespace APDTestSoftware
                 var fileRow = csvfileRows[i + 1].Split(',');
                 // A row with fewer than seven fields, or a blank line that is not the last one,
                 // throws here.
-                var newRowItems = new double[] { double.Parse(fileRow[2]), double.Parse(fileRow[3]), double.Parse(fileRow[4]), double.Parse(fileRow[5]), double.Parse(fileRow[6]) };
+                var newRowItems = new double[] { double.Parse(fileRow[2], CultureInfo.InvariantCulture), double.Parse(fileRow[3], CultureInfo.InvariantCulture), double.Parse(fileRow[4], CultureInfo.InvariantCulture), double.Parse(fileRow[5], CultureInfo.InvariantCulture), double.Parse(fileRow[6], CultureInfo.InvariantCulture) };
                 var datarow = csvDataTable.NewRow();
                 for (var j = 0; j < headerRow.Length - 2; j++)
                     datarow[j] = newRowItems[j];
