@@ -47,7 +47,8 @@ namespace APDTestSoftware
             // The logo is copied beside the .tex files, into the folder pdflatex is run from,
             // overwriting any copy already there.
             File.Copy(Main.ProgramDataFolderpath + "cliniclogo.jpg", Main.DataFolderPath + "cliniclogo.jpg", true);
-            // A PDF whose write time has not changed after the runs was not produced by them.
+            // A PDF that is missing, or whose write time has not changed, after the runs was not
+            // produced by them.
             var lastReportWrite = File.GetLastWriteTimeUtc(pdfOutputFile);
             var lastSummaryWrite = File.GetLastWriteTimeUtc(pdfOutputFile2);
            
@@ -99,7 +100,8 @@ namespace APDTestSoftware
                 cmdDocConvert2.Close();
                 cmdDocConvert2.Dispose();
 
-                if (File.GetLastWriteTimeUtc(pdfOutputFile) == lastReportWrite || File.GetLastWriteTimeUtc(pdfOutputFile2) == lastSummaryWrite)
+                if (!File.Exists(pdfOutputFile) || !File.Exists(pdfOutputFile2) ||
+                    File.GetLastWriteTimeUtc(pdfOutputFile) == lastReportWrite || File.GetLastWriteTimeUtc(pdfOutputFile2) == lastSummaryWrite)
                     MessageBox.Show("Unable to generate PDF output report. Please check program or MiKTeX settings and retry.");
                 else
                     MessageBox.Show("PDF Output report successfully generated!\n" + Main.DataFolderPath + testFilename + ".pdf");

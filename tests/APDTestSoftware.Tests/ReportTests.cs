@@ -1,9 +1,13 @@
 using System;
+using System.Data;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using APDTestSoftware;
+using Microsoft.Win32;
 using Xunit;
 
 namespace APDTestSoftware.Tests
@@ -31,6 +35,7 @@ namespace APDTestSoftware.Tests
             r.PS35Results[10].Qualifiers[3] = 1;
             r.PS35_OriginalSetSummary = new[] { 24, 23, 23, 22 };
             r.BMQ_Results.Response[62] = 1;
+            r.BMQ_Results.Comment[62] = "TV & radio 50%";
             r.HHIA_Results.Response[2] = 1;
             new PhonemicErrorAnalysis().Update_phonemic_errors_data();
             r.PEAResults[0].ErrorType[0] = 1;
@@ -70,6 +75,43 @@ namespace APDTestSoftware.Tests
             Assert.Equal(0, Pdflatex(Main.FileName));
             Assert.Equal(0, Pdflatex(Main.FileName + "_ResultsSummary"));
             Assert.True(File.Exists(Main.DataFolderPath + Main.FileName + ".pdf"));
+        }
+
+        [Fact]
+        public void Print_writes_both_PDFs_and_says_so_only_when_they_were_written()
+        {
+            TestRecord.NewRecord();
+            string stubs = TestRecord.RepositoryFolder("stubs");
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Main.ProgramDataFolderpath + "registry");
+            Environment.SetEnvironmentVariable("PATH", stubs + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            Process.Start("bash", "\"" + Path.Combine(stubs, "miktex-setup.sh") + "\" \"" + Main.ProgramDataFolderpath + "miktex\"").WaitForExit();
+            // Another MiKTeX part, registered without an icon.
+            Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\MiKTeX Console").SetValue("DisplayName", "MiKTeX Console");
+
+            var messages = TestRecord.AnswerDialogs(() => new SavePrintClass().Print_PDF_report());
+            Assert.StartsWith("PDF Output report successfully generated!", messages.Single());
+            Assert.True(File.Exists(Main.DataFolderPath + Main.FileName + "_ResultsSummary.pdf"));
+
+            File.WriteAllText(Main.ProgramDataFolderpath + "cliniclogo.jpg", "not an image");
+            messages = TestRecord.AnswerDialogs(() => new SavePrintClass().Print_PDF_report());
+            Assert.StartsWith("Unable to generate PDF output report.", messages.Single());
+        }
+
+        [Fact]
+        public void Interval_tables_read_a_decimal_point_whatever_the_culture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var table = (DataTable)TestRecord.Call(new Calculate_Significance_Summary_Main_Report(), "Read_CSV_intervals_file_into_datatable",
+                    "Category,Age,Step,Norm,Cutoff1,Cutoff2,Cutoff3\nRight-Quiet,0,3.7,98,94.3,90.6,86.9\n");
+                Assert.Equal(94.3, (double)table.Rows[0][2]);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

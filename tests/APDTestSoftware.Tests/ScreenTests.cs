@@ -102,6 +102,23 @@ namespace APDTestSoftware.Tests
             Assert.Equal(1, SavedRecord().SSWResults[4].Correctness[0]);
         }
 
+        [Fact]
+        public void SSW_reversal_and_qualifier_marks_follow_the_boxes_by_key_and_ignore_clicks_beside_them()
+        {
+            TestRecord.NewRecord();
+            var form = TestRecord.Open<StaggeredSpondaicWordTest>("APDWordsList_Load");
+            TestRecord.Control<CheckBox>(form, "cbReversal").Checked = true;
+            Assert.True(Main.TestResults.SSWResults[0].Reversal);
+
+            var qualifiers = TestRecord.Control<CheckedListBox>(form, "cbListCardinalResponses");
+            qualifiers.SelectedIndex = 2;
+            qualifiers.SetItemChecked(2, true);
+            TestRecord.Call(qualifiers, "OnKeyUp", new KeyEventArgs(Keys.Space));
+            Assert.Equal(new[] { 2 }, Main.TestResults.SSWResults[0].CardinalResponses);
+            TestRecord.Call(qualifiers, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, qualifiers.Height - 2, 0));
+            Assert.Equal(new[] { 2 }, Main.TestResults.SSWResults[0].CardinalResponses);
+        }
+
         private static void Mark(PhonemicSynthesisTest form, int index, bool correct, string response = null)
         {
             TestRecord.Control<ComboBox>(form, "cbWordSelection").SelectedIndex = index;

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using APDTestSoftware;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace APDTestSoftware.Tests
@@ -44,6 +45,28 @@ namespace APDTestSoftware.Tests
             Assert.Equal(new[] { 8, 3, 10 }, patient.PatientAge);
             Assert.Equal(44, Main.TestResults.SSWResults.Count);
             Assert.Equal(29, Main.TestResults.PS35Results.Count);
+        }
+
+        [Fact]
+        public void Load_saves_the_edited_record_first_and_refuses_a_file_that_is_not_JSON()
+        {
+            var main = TestRecord.NewRecord();
+            TestRecord.Control<TextBox>(main, "tbFirstName").Text = "Jane";
+            TestRecord.Control<TextBox>(main, "tbLastName").Text = "Doe";
+            TestRecord.Control<DateTimePicker>(main, "dtpDateOfBirth").Value = new DateTime(2015, 3, 10);
+            TestRecord.Call(main, "Save_current_patient_data_into_object");
+            new SavePrintClass().Save_patient_data_to_JSON_file();
+            string saved = Main.DataFolderPath + Main.FileName + ".json";
+            string broken = Main.DataFolderPath + "John_x_Roe_20260101_0900.json";
+            File.WriteAllText(broken, "{ not JSON");
+
+            Main.isProgramLoad = true;
+            TestRecord.AnswerDialogs(() => TestRecord.Call(main, "BtnLoadExistingFile_Click", null, EventArgs.Empty), saved);
+            TestRecord.Control<TextBox>(main, "tbFirstName").Text = "Janet";
+            var messages = TestRecord.AnswerDialogs(() => TestRecord.Call(main, "BtnLoadExistingFile_Click", null, EventArgs.Empty), broken);
+
+            Assert.Equal(new[] { "Invalid patient data file, please select a valid JSON file" }, messages);
+            Assert.Equal("Janet", JsonConvert.DeserializeObject<APDTestResults>(File.ReadAllText(saved)).CurrentPatient.FirstName);
         }
 
         [Fact]

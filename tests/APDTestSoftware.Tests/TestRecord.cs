@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using APDTestSoftware;
@@ -17,7 +19,7 @@ namespace APDTestSoftware.Tests
     {
         public static Main NewRecord(int ageInYears = 10)
         {
-            string folder = Path.Combine(Path.GetTempPath(), "apdtest-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            string folder = Path.Combine(Path.GetTempPath(), "apdtest" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
             Main.ProgramDataFolderpath = folder;
             Main.DataFolderPath = Path.Combine(folder, "data") + Path.DirectorySeparatorChar;
             Directory.CreateDirectory(Main.DataFolderPath);
@@ -57,6 +59,63 @@ namespace APDTestSoftware.Tests
             var form = new T();
             Call(form, loadHandler, null, EventArgs.Empty);
             return form;
+        }
+
+        /// <summary>
+        /// Runs the action and answers the dialogs it opens, as a user would: each file dialog
+        /// (Mono's own form) opens the next of the given files, and each message box is closed.
+        /// Returns the messages shown.
+        /// </summary>
+        public static List<string> AnswerDialogs(Action action, params string[] files)
+        {
+            var messages = new List<string>();
+            var next = new Queue<string>(files);
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    var message = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (message != null)
+                    {
+                        messages.Add((string)message.GetValue(form));
+                        form.Close();
+                    }
+                    else if (form.GetType().Name == "DialogForm" && next.Count > 0)
+                    {
+                        var controls = All(form);
+                        controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = next.Dequeue();
+                        controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+            return messages;
+        }
+
+        private static List<Control> All(Control parent)
+        {
+            var controls = parent.Controls.Cast<Control>().ToList();
+            return controls.Concat(controls.SelectMany(All)).ToList();
+        }
+
+        /// <summary>
+        /// A folder of the repository, found upward from the test's build folder.
+        /// </summary>
+        public static string RepositoryFolder(string name)
+        {
+            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(folder.FullName, name)))
+                folder = folder.Parent;
+            return Path.Combine(folder.FullName, name);
         }
     }
 }
