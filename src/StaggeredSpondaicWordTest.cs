@@ -272,7 +272,7 @@ namespace APDTestSoftware
 
 			// Clear the values of the Cardinal Responses box for the next set
 			for (int i = 0; i < cbListCardinalResponses.Items.Count; i++) {
-				// SetItemCheckState raises no MouseClick, so clearing the display leaves the
+				// SetItemCheckState raises no MouseUp or KeyUp, so clearing the display leaves the
 				// stored lists unchanged.
 				cbListCardinalResponses.SetItemCheckState(i, CheckState.Unchecked);
 			}
@@ -785,8 +785,9 @@ namespace APDTestSoftware
 
 			// Add or Remove the index from the list of Cardinal Responses.
 			if (!cbListCardinalResponses.GetItemChecked(index)) {
-				// The list mirrors the check state of the selected item, so a click beside the
-				// items or a key that checks nothing leaves it as it is.
+				// Runs on MouseUp and KeyUp, after the box has changed. The list mirrors the check
+				// state of the selected item, so a click beside the items or a key that checks
+				// nothing leaves it as it is.
 				Main.TestResults.SSWResults[wordIndex].CardinalResponses.Remove(index);
 			} else if (!Main.TestResults.SSWResults[wordIndex].CardinalResponses.Contains(index)) {
 				Main.TestResults.SSWResults[wordIndex].CardinalResponses.Add(index);
@@ -1416,7 +1417,7 @@ namespace APDTestSoftware
 			this.cbListCardinalResponses.Name = "cbListCardinalResponses";
 			this.cbListCardinalResponses.Size = new System.Drawing.Size(268, 202);
 			this.cbListCardinalResponses.TabIndex = 8;
-			this.cbListCardinalResponses.MouseClick += new System.Windows.Forms.MouseEventHandler(this.CBListCardinalResponses_ItemMouseClick);
+			this.cbListCardinalResponses.MouseUp += new System.Windows.Forms.MouseEventHandler(this.CBListCardinalResponses_ItemMouseClick);
 			this.cbListCardinalResponses.KeyUp += new System.Windows.Forms.KeyEventHandler(this.CBListCardinalResponses_ItemMouseClick);
 			// 
 			// tableLayoutPanel2
@@ -2087,7 +2088,7 @@ namespace APDTestSoftware
 			this.cbListReinstructions.Name = "cbListReinstructions";
 			this.cbListReinstructions.Size = new System.Drawing.Size(268, 70);
 			this.cbListReinstructions.TabIndex = 29;
-			this.cbListReinstructions.MouseClick += new System.Windows.Forms.MouseEventHandler(this.CBListReinstructions_ItemMouseClick);
+			this.cbListReinstructions.MouseUp += new System.Windows.Forms.MouseEventHandler(this.CBListReinstructions_ItemMouseClick);
 			this.cbListReinstructions.KeyUp += new System.Windows.Forms.KeyEventHandler(this.CBListReinstructions_ItemMouseClick);
 			// 
 			// label4

@@ -115,7 +115,7 @@ namespace APDTestSoftware.Tests
             qualifiers.SetItemChecked(2, true);
             TestRecord.Call(qualifiers, "OnKeyUp", new KeyEventArgs(Keys.Space));
             Assert.Equal(new[] { 2 }, Main.TestResults.SSWResults[0].CardinalResponses);
-            TestRecord.Call(qualifiers, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, qualifiers.Height - 2, 0));
+            TestRecord.Call(qualifiers, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, qualifiers.Height - 2, 0));
             Assert.Equal(new[] { 2 }, Main.TestResults.SSWResults[0].CardinalResponses);
         }
 
