@@ -19,7 +19,7 @@ namespace APDTestSoftware
 			// within the table's row count.
 			DataTable dtSSW = Read_CSV_file_into_datatable(Properties.Resources.SSW_NOE_Analysis_Norms);
 			int[] patient_age = new int[3];
-			Array.Copy((System.Array)Main.TestResults.CurrentPatient.PatientAge, patient_age, 3);
+			Array.Copy(Main.TestResults.CurrentPatient.PatientAge, patient_age, 3);
 			for (int i = 0; i <= 4; i++)
 			{
 				// This copies columns 1 to 5 into slots 0 to 4, so column 0 is never read.
@@ -103,7 +103,7 @@ namespace APDTestSoftware
 			int [] split_left = Main.TestResults.SSW_Left_Table_Sums;
 			int [] split_right = Main.TestResults.SSW_Right_Table_Sums;
 			
-			int [] split_conc = ((int []) split_left.Concat(split_right).ToArray()); 
+			int [] split_conc = split_left.Concat(split_right).ToArray(); 
 			// IndexOf finds only the first occurrence of the maximum. If another position ties it,
 			// the loop below picks up that tie, so the difference becomes 0.
 			int max_array_position_conc = System.Array.IndexOf(split_conc, split_conc.Max()); //Get the index (position) of the highest score including the targeted ear score.
@@ -114,23 +114,23 @@ namespace APDTestSoftware
 			
 				int Targeted_Ear, Non_Targeted_Ear, Type_A_Difference;
 				Targeted_Ear = Math.Max(split_left[1], split_right[1]);
-				int Max_Array_Position = split_conc[0];
+				int Next_Highest_Score = split_conc[0];
 				
 				for (int j = 1; j < split_conc.Length; j++)
 				{
-					if (split_conc[j] > Max_Array_Position && j != max_array_position_conc) //Get the highest score of the remaining tests, skipping the position of the highest score.
+					if (split_conc[j] > Next_Highest_Score && j != max_array_position_conc) //Get the highest score of the remaining tests, skipping the position of the highest score.
 					{
-						Max_Array_Position = split_conc[j];
+						Next_Highest_Score = split_conc[j];
 					}
 				}
-				Non_Targeted_Ear = Max_Array_Position;
+				Non_Targeted_Ear = Next_Highest_Score;
 				
 				Type_A_Difference = Targeted_Ear - Non_Targeted_Ear;
 				
 				
 				DataTable dt = Read_CSV_file_into_datatable(Properties.Resources.A_Pattern_Norms);
-				int biguns = Main.TestResults.CurrentPatient.PatientAge[0]; /*Setting biguns based on group_index which is based on Norms and not the current UI age groups*/
-				int Type_A_Norm_Value = (int)dt.Rows[biguns][1];
+				int group_index = Main.TestResults.CurrentPatient.PatientAge[0]; /*group_index is based on Norms and not the current UI age groups*/
+				int Type_A_Norm_Value = (int)dt.Rows[group_index][1];
 				if (Type_A_Difference >= Type_A_Norm_Value) {Type_A_Pattern = true;}
 				
 				highest_score_statistics = new int[]{Type_A_Difference, Type_A_Norm_Value};
@@ -147,7 +147,6 @@ namespace APDTestSoftware
 		{
 			int[] norms = new int[2];
 			DataTable dt= Read_CSV_file_into_datatable(Properties.Resources.Phonemic_Synthesis_Norms);
-			int[] PS_OriginalSetSummary= new int[4]; Array.Copy((System.Array)Main.TestResults.PS35_OriginalSetSummary, PS_OriginalSetSummary, 4);
 			int[] patient_age= new int[3]; Array.Copy(Main.TestResults.CurrentPatient.PatientAge, patient_age, 3);
 			norms[0] = (int)dt.Rows[patient_age[0]][1];
 			norms[1]  = (int)dt.Rows[patient_age[0]][2];
@@ -239,7 +238,7 @@ namespace APDTestSoftware
 			List <SQNResult> SpQuiet = Main.TestResults.SpQuietResults; 
 			List <SQNResult> SpNoise = Main.TestResults.SpNoiseResults;
 			
-			int[] data1 = new int[4];
+			int[] qualifier_counts = new int[4];
 			// Every delay level is compared against the same fixed norm of 50.
 			int[] NormCompare= new int[]{50, 50, 50, 50};
 				
@@ -250,24 +249,24 @@ namespace APDTestSoftware
 				{
 					// DelayLevel is used directly as an index, so it must be between 0 and 3.
 					// Level 0 is counted but never reported.
-					data1[SpQuiet[Wc].DelayLevel]+=1;
+					qualifier_counts[SpQuiet[Wc].DelayLevel]+=1;
 				}//Completed delay flag check.
 				break;
 			
 				case "Noise":
 				for (int Wc = 0; Wc < SpNoise.Count; Wc+=1)
 				{
-					data1[SpNoise[Wc].DelayLevel]+=1;
+					qualifier_counts[SpNoise[Wc].DelayLevel]+=1;
 				}//Completed delay flag check.
 				break;
 			}//switch(TestType) into quiet or noise.
 			
 			for (int l = 0; l <= 2; l+=1)
 			{
-				string sign = Get_significance_string(data1[l+1], NormCompare[l+1]);
+				string sign = Get_significance_string(qualifier_counts[l+1], NormCompare[l+1]);
 				// The row strings are LaTeX table cells separated by " & ", so the number of
 				// separators must match the table columns.
-				data[l]+= (data1[l+1]).ToString() + " & & " + sign;
+				data[l]+= (qualifier_counts[l+1]).ToString() + " & & " + sign;
 			}
 			return data;
 			
@@ -299,23 +298,23 @@ namespace APDTestSoftware
 			"Type-A pattern & A & "};
 				
 			List <SSWResult> SSWResults = Main.TestResults.SSWResults;
-			int[] data1 = new int[12];
+			int[] qualifier_counts = new int[12];
 			int[] NormCompare= new int[12];
 			
 			for(int i=0; i<SSWResults.Count;i++)
 			{
 				for (int j=0; j < 4; j+=1){if (SSWResults[i].DelayLevel[j] != 0)
-				{data1[(SSWResults[i].DelayLevel[j])-1]+=1;}}//delay flag check.
-				data1[3] += SSWResults[i].CardinalResponses.Where(x => x == 0).Count(); //Perseveration Count;
-				data1[4] += SSWResults[i].CardinalResponses.Where(x => x == 1).Count(); //Quick response count
-				data1[5] += SSWResults[i].CardinalResponses.Where(x => x == 2).Count(); //QuietRehearsal count
-				data1[6] += SSWResults[i].CardinalResponses.Where(x => x == 3).Count(); //Smush count
-				data1[7] += SSWResults[i].CardinalResponses.Where(x => x == 4).Count(); //TTW count
+				{qualifier_counts[(SSWResults[i].DelayLevel[j])-1]+=1;}}//delay flag check.
+				qualifier_counts[3] += SSWResults[i].CardinalResponses.Where(x => x == 0).Count(); //Perseveration Count;
+				qualifier_counts[4] += SSWResults[i].CardinalResponses.Where(x => x == 1).Count(); //Quick response count
+				qualifier_counts[5] += SSWResults[i].CardinalResponses.Where(x => x == 2).Count(); //QuietRehearsal count
+				qualifier_counts[6] += SSWResults[i].CardinalResponses.Where(x => x == 3).Count(); //Smush count
+				qualifier_counts[7] += SSWResults[i].CardinalResponses.Where(x => x == 4).Count(); //TTW count
 				// Cardinal code 8 marks back-to-back responses. Codes 5 to 7 are not tallied here.
-				data1[8] += SSWResults[i].CardinalResponses.Where(x => x == 8).Count(); //BTB count
-				data1[9] += SSWResults[i].Reinstructions.Where(x => x == 0).Count(); //AYR count
-				data1[10] += SSWResults[i].Reinstructions.Where(x => x == 1).Count(); //YES count
-				data1[11] += SSWResults[i].Reinstructions.Where(x => x == 2).Count(); //Staccato count
+				qualifier_counts[8] += SSWResults[i].CardinalResponses.Where(x => x == 8).Count(); //BTB count
+				qualifier_counts[9] += SSWResults[i].Reinstructions.Where(x => x == 0).Count(); //AYR count
+				qualifier_counts[10] += SSWResults[i].Reinstructions.Where(x => x == 1).Count(); //YES count
+				qualifier_counts[11] += SSWResults[i].Reinstructions.Where(x => x == 2).Count(); //Staccato count
 			}
 			
 			DataTable dt= Read_CSV_file_into_datatable(Properties.Resources.SSW_Qualifiers_Norms);
@@ -329,8 +328,8 @@ namespace APDTestSoftware
 					{NormCompare[l]=(int)dt.Rows[patient_age][l+1];}
 				if (l > 2 && l < 12) //Norms extraction for the Clicker Responses.
 					{NormCompare[l] = (int)dt.Rows[patient_age][l+1];}
-				if (l == 2) {data[l] += (data1[l]).ToString() +  " & & ";} //integrated delay has no norm, so it is just the count.
-				else {data[l] += (data1[l]).ToString() + " & " + NormCompare[l].ToString() + " & " + Get_significance_string(data1[l], NormCompare[l]);}
+				if (l == 2) {data[l] += (qualifier_counts[l]).ToString() +  " & & ";} //integrated delay has no norm, so it is just the count.
+				else {data[l] += (qualifier_counts[l]).ToString() + " & " + NormCompare[l].ToString() + " & " + Get_significance_string(qualifier_counts[l], NormCompare[l]);}
 			} //qualitative Summary table1 loop0
 
 			//Separately calculate Norm and Significance for Reversals:
@@ -356,7 +355,7 @@ namespace APDTestSoftware
 		public string[] PS_qualifier_significance_calculations(){   //This routine will calculate norms for Phonemic Synthesis.
 			//A separate code is used because of the underlying differences in the qualifier variables b/w the two.
 			string[] data = new string[]{"Delay & x & ", "Long delay & xx & ", "Quick response & Q & ", "Quiet rehearsal & QR & ", "Nonfused & NF & ", "Reversals & Rev & ", "O/L decoding & OL & ", "Perseveration & P & ", "Omit 1$^{st}$ sound & T & "};
-			int[] data1 = new int[9];
+			int[] qualifier_counts = new int[9];
 			List <PS35Result> PS35 = Main.TestResults.PS35Results;
 			int patient_age = Main.TestResults.CurrentPatient.PatientAge[0];
 			DataTable dt= Read_CSV_file_into_datatable(Properties.Resources.Phonemic_Synthesis_Norms);
@@ -367,16 +366,16 @@ namespace APDTestSoftware
 				// entries.
 				for (int i = 0; i < 29; i++)
                 {
-                    data1[j] = data1[j]+ PS35[i].Qualifiers[j];
+                    qualifier_counts[j] = qualifier_counts[j]+ PS35[i].Qualifiers[j];
                 }	
                 // Qualifier norms start at column 3. Columns 1 and 2 hold the quantitative norms
                 // read by Calculate_norms_for_PS_QualtQuantScores.
                 NormCompare[j] = (int)dt.Rows[patient_age][j+3];
 				// Perseveration (j == 7) is reported as a count only, with no norm or significance
 				// mark.
-				if (j == 7) {data[j] = data[j] + (data1[j]).ToString() + " & & ";}
+				if (j == 7) {data[j] = data[j] + (qualifier_counts[j]).ToString() + " & & ";}
 				else {
-                    data[j] = data[j] + (data1[j]).ToString() + " & " + NormCompare[j].ToString() + " & " + Get_significance_string(data1[j], NormCompare[j]);}
+                    data[j] = data[j] + (qualifier_counts[j]).ToString() + " & " + NormCompare[j].ToString() + " & " + Get_significance_string(qualifier_counts[j], NormCompare[j]);}
 				}
 
 			return data;
