@@ -21,17 +21,12 @@ namespace APDTestSoftware
         {
             Main.TestResults.TestSignificanceResults = new List<ReportSummarySignificance>();
             var programOptions = Main.PrintReportOptions;
-            int testScore;
             // Each list has 25 items worth 4 points each, so the score is a percentage, e.g. 3
             // wrong gives (25 - 3) × 4 = 88.
-            testScore = (25 - Main.TestResults.SQN_WrongCounts[0])*4;
-            var rightQuietScore = testScore;
-            testScore = (25 - Main.TestResults.SQN_WrongCounts[1])*4;
-            var leftQuietScore = testScore;
-            testScore = (25 - Main.TestResults.SQN_WrongCounts[2])*4;
-            var rightNoiseScore = testScore;
-            testScore = (25 - Main.TestResults.SQN_WrongCounts[3])*4;
-            var leftNoiseScore = testScore;
+            var rightQuietScore = (25 - Main.TestResults.SQN_WrongCounts[0])*4;
+            var leftQuietScore = (25 - Main.TestResults.SQN_WrongCounts[1])*4;
+            var rightNoiseScore = (25 - Main.TestResults.SQN_WrongCounts[2])*4;
+            var leftNoiseScore = (25 - Main.TestResults.SQN_WrongCounts[3])*4;
 
             if (programOptions[1] == 1)
             {
