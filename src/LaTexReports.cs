@@ -376,9 +376,9 @@ namespace APDTestSoftware
 
             // Only sections switched on in the print options add rows. If all three are off, the
             // table has just its header row.
-            TableAPDSummary += printReportOptions[1] == 1 ? ADPTestResultsSummaryRows_SQN() : "";
-            TableAPDSummary += printReportOptions[2] == 1 ? ADPTestResultsSummaryRows_SSW() : "";
-            TableAPDSummary += printReportOptions[3] == 1 ? ADPTestResultsSummaryRows_PS() : "";
+            TableAPDSummary += printReportOptions[1] == 1 ? APDTestResultsSummaryRows_SQN() : "";
+            TableAPDSummary += printReportOptions[2] == 1 ? APDTestResultsSummaryRows_SSW() : "";
+            TableAPDSummary += printReportOptions[3] == 1 ? APDTestResultsSummaryRows_PS() : "";
 
             TableAPDSummary = TableAPDSummary +
                 Bslash("hline") + lineSpace + Bslash("end{tabular}") + lineSpace +
@@ -394,7 +394,7 @@ namespace APDTestSoftware
         /// Rows are selected by exact TestType text, so the strings here must match what the
         /// significance calculation stores.
         /// </summary>
-        private string ADPTestResultsSummaryRows_SQN()
+        private string APDTestResultsSummaryRows_SQN()
         {
             List<ReportSummarySignificance> WQNsignificances = Main.TestResults.TestSignificanceResults.
                 Where(s => object.Equals(s.TestType, ("W-22 Speech-in Quiet/Noise"))).ToList();
@@ -409,7 +409,7 @@ namespace APDTestSoftware
             }
             return WQNRows;
         }
-        private string ADPTestResultsSummaryRows_SSW()
+        private string APDTestResultsSummaryRows_SSW()
         {
             List<ReportSummarySignificance> SSWsignificances = Main.TestResults.TestSignificanceResults.
                 Where(s => object.Equals(s.TestType, ("Staggered Spondaic Words (SSW)"))).ToList();
@@ -426,7 +426,7 @@ namespace APDTestSoftware
             return SSWsRows;
         }
 
-        private string ADPTestResultsSummaryRows_PS()
+        private string APDTestResultsSummaryRows_PS()
         {
             List<ReportSummarySignificance> PSsignificances = Main.TestResults.TestSignificanceResults.
                 Where(s => object.Equals(s.TestType, ("Phonemic Synthesis"))).ToList();
@@ -447,7 +447,7 @@ namespace APDTestSoftware
         /// Same layout as the other summary row builders, for the picture version of Phonemic
         /// Synthesis. No section in this class calls it.
         /// </summary>
-        private string ADPTestResultsSummaryRows_PSPic()
+        private string APDTestResultsSummaryRows_PSPic()
         {
             List<ReportSummarySignificance> PSPicsignificances = Main.TestResults.TestSignificanceResults.
                Where(s => object.Equals(s.TestType, "Phonemic Synthesis Picture Test")).ToList();
@@ -574,7 +574,7 @@ namespace APDTestSoftware
             NormCalculations NormBuilder = new NormCalculations();
             // The SSW qualifier calculation must return at least 14 preformatted rows, matching
             // indices 0 to 13 used below.
-            string[] QSArraySIN = NormBuilder.SSW_qualifier_significance_calculations();
+            string[] QSArraySSW = NormBuilder.SSW_qualifier_significance_calculations();
 
             QSTableRowsSSW = QSTableRowsSSW + Bslash("begin{tabular}[t]{| ") + ColLeftAlign("3.5cm") +
                 " " + ColRightAlign("1cm") + " | \n" + ColCenter("1.2cm") + " | \n" + ColCenter("1.2cm") +
@@ -586,18 +586,18 @@ namespace APDTestSoftware
                 Bslash("multicolumn{2}{|l|}{\\textbf{Qualifier}} & ") +
                 Bslash("textbf{Count} & ") + Bslash("textbf{Norm} & ") +
                 Bslash("textbf{Sig.}") + Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[0] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[1] +
-                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[2] + Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[3] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[4] +
-                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[5] + Bslash(Bslash(" \n")) + Bslash("hline \n ") +
-                QSArraySIN[6] + Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[7] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[8] +
+                Bslash("hline \n ") + QSArraySSW[0] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySSW[1] +
+                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySSW[2] + Bslash(Bslash(" \n")) +
+                Bslash("hline \n ") + QSArraySSW[3] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySSW[4] +
+                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySSW[5] + Bslash(Bslash(" \n")) + Bslash("hline \n ") +
+                QSArraySSW[6] + Bslash(Bslash(" \n")) +
+                Bslash("hline \n ") + QSArraySSW[7] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySSW[8] +
                 Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[9] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[10] +
+                Bslash("hline \n ") + QSArraySSW[9] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySSW[10] +
                 Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[11] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[12] +
+                Bslash("hline \n ") + QSArraySSW[11] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySSW[12] +
                 Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[13] + Bslash(Bslash(" \n"));
+                Bslash("hline \n ") + QSArraySSW[13] + Bslash(Bslash(" \n"));
 
             QSTableRowsSSW = QSTableRowsSSW +
                 Bslash("hline") + lineSpace + Bslash("end{tabular}");
@@ -614,7 +614,7 @@ namespace APDTestSoftware
             NormCalculations NormBuilder = new NormCalculations();
             // The PS qualifier calculation must return at least 9 preformatted rows, matching
             // indices 0 to 8 used below.
-            string[] QSArraySIN = NormBuilder.PS_qualifier_significance_calculations();
+            string[] QSArrayPS = NormBuilder.PS_qualifier_significance_calculations();
 
             QSTableRowsPS = QSTableRowsPS + Bslash("begin{tabular}[t]{| ") + ColLeftAlign("3.5cm") +
                 " " + ColRightAlign("1cm") + " | \n" + ColCenter("1.2cm") + " | \n" + ColCenter("1.2cm") +
@@ -626,12 +626,12 @@ namespace APDTestSoftware
                 Bslash("multicolumn{2}{|l|}{\\textbf{Qualifier}} & ") +
                 Bslash("textbf{Count} & ") + Bslash("textbf{Norm} & ") +
                 Bslash("textbf{Sig.}") + Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[0] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[1] +
-                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[2] + Bslash(Bslash(" \n")) +
-                Bslash("hline \n ") + QSArraySIN[3] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[4] +
-                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[5] + Bslash(Bslash(" \n")) + Bslash("hline \n ") +
-                QSArraySIN[6] + Bslash(Bslash(" \n"))
-                + Bslash("hline \n ") + QSArraySIN[7] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArraySIN[8] +
+                Bslash("hline \n ") + QSArrayPS[0] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArrayPS[1] +
+                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArrayPS[2] + Bslash(Bslash(" \n")) +
+                Bslash("hline \n ") + QSArrayPS[3] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArrayPS[4] +
+                Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArrayPS[5] + Bslash(Bslash(" \n")) + Bslash("hline \n ") +
+                QSArrayPS[6] + Bslash(Bslash(" \n"))
+                + Bslash("hline \n ") + QSArrayPS[7] + Bslash(Bslash(" \n")) + Bslash("hline \n ") + QSArrayPS[8] +
                 Bslash(Bslash(" \n"));
 
 
@@ -2391,24 +2391,24 @@ namespace APDTestSoftware
                         case 1:
                             {
                                 subErrorString = p.PhonemeX[i].ToString() + " / " + p.PhonemeY[i].ToString();
-                                int substringToUpdate1 = SubErrors.FindIndex(s => s.ErrorCode == subErrorString);
+                                int subErrorIndex = SubErrors.FindIndex(s => s.ErrorCode == subErrorString);
                                 // A code outside 1 to 44 has no matching key and is skipped.
-                                if (substringToUpdate1 >= 0)
-                                    SubErrors[substringToUpdate1].Count++;
+                                if (subErrorIndex >= 0)
+                                    SubErrors[subErrorIndex].Count++;
                                 break;
                             }
                         case 2:
                             {
-                                int substringToUpdate2 = AddErrors.FindIndex(a => a.ErrorCode == p.PhonemeX[i].ToString());
-                                if(substringToUpdate2>=0)
-                                    AddErrors[substringToUpdate2].Count++;
+                                int addErrorIndex = AddErrors.FindIndex(a => a.ErrorCode == p.PhonemeX[i].ToString());
+                                if(addErrorIndex>=0)
+                                    AddErrors[addErrorIndex].Count++;
                                 break;
                             }
                         case 3:
                             {
-                                int substringToUpdate3 = OmitErrors.FindIndex(o => o.ErrorCode == p.PhonemeY[i].ToString());
-                                if (substringToUpdate3 >= 0)
-                                    OmitErrors[substringToUpdate3].Count++;
+                                int omitErrorIndex = OmitErrors.FindIndex(o => o.ErrorCode == p.PhonemeY[i].ToString());
+                                if (omitErrorIndex >= 0)
+                                    OmitErrors[omitErrorIndex].Count++;
                                 break;
                             }
                     }
@@ -2419,7 +2419,7 @@ namespace APDTestSoftware
 
             // OrderByDescending is a stable sort, so entries with equal counts keep their
             // phoneme-code order.
-            List<PhonemeErrorTally> sortedSamples = SubErrors.OrderByDescending(s => s.Count).ToList();
+            List<PhonemeErrorTally> sortedSubs = SubErrors.OrderByDescending(s => s.Count).ToList();
             List<PhonemeErrorTally> sortedAdds = AddErrors.OrderByDescending(a => a.Count).ToList();
             List<PhonemeErrorTally> sortedOmits = OmitErrors.OrderByDescending(o => o.Count).ToList();
 
@@ -2437,26 +2437,26 @@ namespace APDTestSoftware
 
             // The row count is the largest number of distinct non-zero codes of any one type. At
             // most 60 rows are printed, split into two tables of 30.
-            var TopThirtyElements = Math.Max(Math.Max(substituteCounter, addedPhonemeCounter), omittedPhonemeCounter);
+            var TallyRowCount = Math.Max(Math.Max(substituteCounter, addedPhonemeCounter), omittedPhonemeCounter);
 
-            for (int i = 0; i < Math.Min(TopThirtyElements, 30); i++)
+            for (int i = 0; i < Math.Min(TallyRowCount, 30); i++)
             {
                 PEA_Original_Tally_Table = PEA_Original_Tally_Table + Bslash("hline \n") + (i + 1).ToString() +
-                    " & " + Print_string_PEA_tally_row(sortedSamples, "Sub", i) +
+                    " & " + Print_string_PEA_tally_row(sortedSubs, "Sub", i) +
                     " & " + Print_string_PEA_tally_row(sortedAdds, "Add", i) +
                     " & " + Print_string_PEA_tally_row(sortedOmits, "Omit", i) + Bslash(Bslash(" \n"));
 
             }
 
-            if (TopThirtyElements > 30)
+            if (TallyRowCount > 30)
             {
                 PEA_Original_Tally_Table = PEA_Original_Tally_Table + Bslash("hline \n") +
                 lineSpace + Bslash("end{tabular}") + lineSpace + Bslash("pagebreak") + lineSpace +
                 Table_header_row_string;
-                for (int i = 30; i < Math.Min(TopThirtyElements, 60); i++)
+                for (int i = 30; i < Math.Min(TallyRowCount, 60); i++)
                 {
                     PEA_Original_Tally_Table = PEA_Original_Tally_Table + Bslash("hline \n") + (i + 1).ToString() +
-                    " & " + Print_string_PEA_tally_row(sortedSamples, "Sub", i) +
+                    " & " + Print_string_PEA_tally_row(sortedSubs, "Sub", i) +
                     " & " + Print_string_PEA_tally_row(sortedAdds, "Add", i) +
                     " & " + Print_string_PEA_tally_row(sortedOmits, "Omit", i) + Bslash(Bslash(" \n"));
                 }
