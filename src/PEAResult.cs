@@ -18,6 +18,6 @@ namespace APDTestSoftware
 		public int[] PhonemeX { get; set; }
 		public int[] PhonemeY { get; set; }
 
-		public PEAResult() { } // Add a public empty constructor
+		public PEAResult() { }
     }
 }

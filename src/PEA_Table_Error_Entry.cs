@@ -15,7 +15,7 @@ namespace APDTestSoftware
         public string PhonemeX { get; set; }
         public string PhonemeY { get; set; }
 
-        public PEA_Table_Error_Entry() // Add a public empty constructor
+        public PEA_Table_Error_Entry()
         { }
     }
 }

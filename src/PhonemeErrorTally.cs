@@ -7,7 +7,7 @@ namespace APDTestSoftware
     {
         public string ErrorCode { get; set; }
         public int Count { get; set; }
-        public PhonemeErrorTally() // Add a public empty constructor
+        public PhonemeErrorTally()
         { }
     }
 }

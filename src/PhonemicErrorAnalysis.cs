@@ -285,21 +285,21 @@ namespace APDTestSoftware
                 //add wrong words not added yet
                 if (sqword.Correctness == false && matchIndex == -1)
                 {
-                    PEAResult PEAList = new PEAResult();
-                    PEAList.TestCode = 1;
-                    PEAList.TestType = "Speech-in-Quiet";
+                    PEAResult newPEAResult = new PEAResult();
+                    newPEAResult.TestCode = 1;
+                    newPEAResult.TestType = "Speech-in-Quiet";
                     // The 0-based position is kept for sorting and for the number shown on the
                     // label.
-                    PEAList.WordSetNumber = i;
-                    PEAList.TestWord = sqword.TestWord;
-                    PEAList.RecordedWord = sqword.RecordedWord;
+                    newPEAResult.WordSetNumber = i;
+                    newPEAResult.TestWord = sqword.TestWord;
+                    newPEAResult.RecordedWord = sqword.RecordedWord;
                     // New entries start as "No error" with "-" phonemes, so they add nothing to
                     // the totals until tagged.
-                    PEAList.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
-                    PEAList.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
-                    PEAList.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
+                    newPEAResult.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
+                    newPEAResult.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
+                    newPEAResult.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
 
-                    Main.TestResults.PEAResults.Add(PEAList);
+                    Main.TestResults.PEAResults.Add(newPEAResult);
                 }
 
                 //saved wrong words updated with new recorded word
@@ -331,17 +331,17 @@ namespace APDTestSoftware
                 //add wrong words not added yet
                 if (snword.Correctness == false && matchIndex == -1)
                 {
-                    PEAResult PEAList = new PEAResult();
-                    PEAList.TestCode = 2;
-                    PEAList.TestType = "Speech-in-Noise";
-                    PEAList.WordSetNumber = i;
-                    PEAList.TestWord = snword.TestWord;
-                    PEAList.RecordedWord = snword.RecordedWord;
-                    PEAList.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
-                    PEAList.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
-                    PEAList.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
+                    PEAResult newPEAResult = new PEAResult();
+                    newPEAResult.TestCode = 2;
+                    newPEAResult.TestType = "Speech-in-Noise";
+                    newPEAResult.WordSetNumber = i;
+                    newPEAResult.TestWord = snword.TestWord;
+                    newPEAResult.RecordedWord = snword.RecordedWord;
+                    newPEAResult.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
+                    newPEAResult.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
+                    newPEAResult.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
 
-                    Main.TestResults.PEAResults.Add(PEAList);
+                    Main.TestResults.PEAResults.Add(newPEAResult);
                 }
 
                 //saved wrong words updated with new recorded word
@@ -376,17 +376,17 @@ namespace APDTestSoftware
                     //add wrong words not added yet
                     if (sswWordSet.Correctness[j] == 1 && matchIndex == -1)
                     {
-                        PEAResult PEAList = new PEAResult();
-                        PEAList.TestCode = 3;
-                        PEAList.TestType = "SSW";
-                        PEAList.WordSetNumber = i;
-                        PEAList.TestWord = sswWordSet.WordsList[j];
-                        PEAList.RecordedWord = sswWordSet.WordsRecorded[j];
-                        PEAList.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
-                        PEAList.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
-                        PEAList.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
+                        PEAResult newPEAResult = new PEAResult();
+                        newPEAResult.TestCode = 3;
+                        newPEAResult.TestType = "SSW";
+                        newPEAResult.WordSetNumber = i;
+                        newPEAResult.TestWord = sswWordSet.WordsList[j];
+                        newPEAResult.RecordedWord = sswWordSet.WordsRecorded[j];
+                        newPEAResult.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
+                        newPEAResult.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
+                        newPEAResult.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
 
-                        Main.TestResults.PEAResults.Add(PEAList);
+                        Main.TestResults.PEAResults.Add(newPEAResult);
                     }
 
                     //saved wrong words updated with new recorded word
@@ -423,17 +423,17 @@ namespace APDTestSoftware
                 //add wrong words not added yet
                 if (psword.Correctness == false && matchIndex == -1)
                 {
-                    PEAResult PEAList = new PEAResult();
-                    PEAList.TestCode = 4;
-                    PEAList.TestType = "PhonemicSynthesis";
-                    PEAList.WordSetNumber = i;
-                    PEAList.TestWord = psword.TestWord;
-                    PEAList.RecordedWord = psword.RecordedWord;
-                    PEAList.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
-                    PEAList.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
-                    PEAList.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
+                    PEAResult newPEAResult = new PEAResult();
+                    newPEAResult.TestCode = 4;
+                    newPEAResult.TestType = "PhonemicSynthesis";
+                    newPEAResult.WordSetNumber = i;
+                    newPEAResult.TestWord = psword.TestWord;
+                    newPEAResult.RecordedWord = psword.RecordedWord;
+                    newPEAResult.ErrorType = new int[5] { 0, 0, 0, 0, 0 };
+                    newPEAResult.PhonemeX = new int[5] { 0, 0, 0, 0, 0 };
+                    newPEAResult.PhonemeY = new int[5] { 0, 0, 0, 0, 0 };
 
-                    Main.TestResults.PEAResults.Add(PEAList);
+                    Main.TestResults.PEAResults.Add(newPEAResult);
                 }
 
                 //saved wrong words updated with new recorded word
@@ -596,9 +596,8 @@ namespace APDTestSoftware
             //one grid row per phoneme error count (44 rows)
             for (int i = 0; i < 44; i++)
             {
-                // Cells[2] is colErrorsCount by column order. This relies on the 44 rows created
-                // at load.
-                dgPEAresults.Rows[i].Cells[2].Value = (Main.TestResults.PhonemicErrorsCount[i]).ToString();
+                // This relies on the 44 rows created at load.
+                dgPEAresults.Rows[i].Cells["colErrorsCount"].Value = (Main.TestResults.PhonemicErrorsCount[i]).ToString();
             }
         }
     }
