@@ -361,9 +361,9 @@ namespace APDTestSoftware
             string currenttime = DateTime.Now.ToString("HH:mm:ss");
             String entryDate = DateTime.Now.ToString("dd/MM/yyyy");
             var patinfo = TestResults.CurrentPatient;
-            String s_now_Input = (entryDate.ToString()).Substring(6, 4) + (entryDate.ToString()).Substring(3, 2) +
-                (entryDate.ToString()).Substring(0, 2);
-            String s_now_Time = (currenttime.ToString()).Substring(0, 2) + (currenttime.ToString()).Substring(3, 2);
+            String s_now_Input = entryDate.Substring(6, 4) + entryDate.Substring(3, 2) +
+                entryDate.Substring(0, 2);
+            String s_now_Time = currenttime.Substring(0, 2) + currenttime.Substring(3, 2);
             String middlename = patinfo.MiddleName;
             if (String.IsNullOrEmpty(middlename))
             {

@@ -16,8 +16,8 @@ namespace APDTestSoftware
         /// </summary>
         public void Save_patient_data_to_JSON_file()
         {
-            string JSONproducts = JsonConvert.SerializeObject(Main.TestResults, Formatting.Indented);
-            File.WriteAllText(Main.DataFolderPath + Main.FileName + ".json", JSONproducts);
+            string JSONpatientData = JsonConvert.SerializeObject(Main.TestResults, Formatting.Indented);
+            File.WriteAllText(Main.DataFolderPath + Main.FileName + ".json", JSONpatientData);
         }
 
         public void Print_PDF_report()
@@ -171,7 +171,6 @@ namespace APDTestSoftware
             // SEARCH IN: LocalMachine_64
             RegistryKey regKey64 = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64);
 
-            key = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
             localKey = regKey64.OpenSubKey(key);
             foreach (var subkeyName in localKey.GetSubKeyNames())
             {
