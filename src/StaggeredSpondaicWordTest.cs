@@ -1018,44 +1018,44 @@ namespace APDTestSoftware
 		{
 			// Set Up Testing
 			NormCalculations norms = new NormCalculations();
-			bool earlierResponses23 = false;
-			bool earlierResponses34 = false;
-			bool earlierResponses13 = false;
-			bool earlierResponses24 = false;
+			bool perseverationWord1 = false;
+			bool perseverationWord2 = false;
+			bool perseverationWord3 = false;
+			bool perseverationWord4 = false;
 
 			// Test Only Correctness and WordsRecorded at the index.
 			int[] targetCorrect = Main.TestResults.SSWResults[wIndex].Correctness;
 			string[] targetWords = Main.TestResults.SSWResults[wIndex].WordsRecorded;
 
-			// Check for the perseveration error from responses 1 to 2. Makes sure not empty before testing.
+			// Check word 1's response for a perseveration error. Makes sure not empty before testing.
 			if ((targetCorrect[0] == 1) && (!string.IsNullOrEmpty(targetWords[0]))) {
 				// Only words marked Wrong with a typed response are checked, and the response is
 				// passed lower-cased.
-				earlierResponses23 = norms.Check_perseveration_error(targetWords[0].ToLower(), "SSW", wIndex);
+				perseverationWord1 = norms.Check_perseveration_error(targetWords[0].ToLower(), "SSW", wIndex);
 			}
 
-			// Check for the perseveration error from words 2 to 3
+			// Check word 2's response
 			if ((targetCorrect[1] == 1) && (!string.IsNullOrEmpty(targetWords[1]))) {
-				earlierResponses34 = norms.Check_perseveration_error(targetWords[1].ToLower(), "SSW", wIndex);
+				perseverationWord2 = norms.Check_perseveration_error(targetWords[1].ToLower(), "SSW", wIndex);
 			}
 
-			// Check for the perseveration error from responses 1 to 3
+			// Check word 3's response
 			if ((targetCorrect[2] == 1) && (!string.IsNullOrEmpty(targetWords[2]))) {
-				earlierResponses13 = norms.Check_perseveration_error(targetWords[2].ToLower(), "SSW", wIndex);
+				perseverationWord3 = norms.Check_perseveration_error(targetWords[2].ToLower(), "SSW", wIndex);
 			}
 
-			// Check for the perseveration error from responses 2 to 4
+			// Check word 4's response
 			if ((targetCorrect[3] == 1) && (!string.IsNullOrEmpty(targetWords[3]))) {
-				earlierResponses24 = norms.Check_perseveration_error(targetWords[3].ToLower(), "SSW", wIndex);
+				perseverationWord4 = norms.Check_perseveration_error(targetWords[3].ToLower(), "SSW", wIndex);
 			}
 
 			// Any hit adds item 0 (P). With no hit, a P checked by hand is removed, so the
 			// automatic result replaces a manual P each time this runs. The Distinct below drops a
 			// second 0.
-			if (earlierResponses23 || earlierResponses34 || earlierResponses13 || earlierResponses24) {
+			if (perseverationWord1 || perseverationWord2 || perseverationWord3 || perseverationWord4) {
 				// ERROR 0 leading to "P"
 				Main.TestResults.SSWResults[wIndex].CardinalResponses.Add(0);
-			} else if (!earlierResponses23 && !earlierResponses34 && !earlierResponses13 && !earlierResponses24
+			} else if (!perseverationWord1 && !perseverationWord2 && !perseverationWord3 && !perseverationWord4
 					&& Main.TestResults.SSWResults[wIndex].CardinalResponses.Contains(0)) {
 				// Manual unclicking or changing of more than 2 indexes
 				Main.TestResults.SSWResults[wIndex].CardinalResponses.Remove(0);
