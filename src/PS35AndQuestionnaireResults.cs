@@ -1,15 +1,3 @@
-using System.Data.SqlClient;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Media;
-using System.Net.NetworkInformation;
-using System.Net.Sockets;
-using System.Timers;
-using System.Windows.Forms;
-using APDTestSoftware;
-using MySql.Data.MySqlClient;
-using Newtonsoft.Json;
-
 namespace APDTestSoftware
 {
     #region -----   Dunn_Test  ---------------------------------------------------------
